@@ -2416,7 +2416,7 @@ namespace BriveTo
 			Rectangle rect3;
 
 			V = new System.Guid("{EDEBAAF9-E097-4D30-AA5F-6A4B0F17DC6D}");
-			P = (ASCOM.Helper.Profile)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(V));
+			P = new ASCOM.Helper.Profile();
 			P.DeviceTypeV = "SafetyMonitor";
 			if ((!P.IsRegistered((string)s_csDriverID)))
 			{
@@ -3113,19 +3113,19 @@ namespace BriveTo
 
 					if (Operators.CompareString(txtFile.Text, null, false) == 0)
 					{
-						clrtext = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\weatherdata.log";
+						clrtext = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "weatherdata.log");
 					}
 					else
 					{
 						if ((!Directory.Exists(txtFile.Text)))
 						{
-							clrtext = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\weatherdata.log";
+							clrtext = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "weatherdata.log");
 						}
 						else
 						{
 							if ((Operators.CompareString(Strings.Right(txtFile.Text, 1), "\\", false) != 0))
 							{
-								clrtext = txtFile.Text + "\\" + "weatherdata.log";
+								clrtext = Path.Combine(txtFile.Text, "weatherdata.log");
 							}
 							else
 							{
@@ -3344,7 +3344,7 @@ namespace BriveTo
 			System.Guid V;
 			ASCOM.Helper.Profile P;
 			V = new System.Guid("{EDEBAAF9-E097-4D30-AA5F-6A4B0F17DC6D}");
-			P = (ASCOM.Helper.Profile)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(V));
+			P = new ASCOM.Helper.Profile();
 			P.DeviceTypeV = "SafetyMonitor";
 			txtP1.Text = P.GetValue((string)s_csDriverID, "C1", "");
 			txtP2.Text = P.GetValue((string)s_csDriverID, "C2", "");
@@ -3393,7 +3393,7 @@ namespace BriveTo
 			System.Guid V;
 			ASCOM.Helper.Profile P;
 			V = new System.Guid("{EDEBAAF9-E097-4D30-AA5F-6A4B0F17DC6D}");
-			P = (ASCOM.Helper.Profile)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(V));
+			P = new ASCOM.Helper.Profile();
 			P.DeviceTypeV = "SafetyMonitor";
 			P.WriteValue((string)s_csDriverID, "C1", txtP1.Text, "");
 			P.WriteValue((string)s_csDriverID, "C2", txtP2.Text, "");
@@ -3579,7 +3579,7 @@ namespace BriveTo
 
 		private string ChoosePic(float amb, int status)
 		{
-			string strpic = "graphics\\C";
+			string strpic = Path.Combine("graphics", "C");
 			strpic = strpic + (6 - status).ToString() + "_F";
 			if (amb < 2)
 			{
