@@ -1222,7 +1222,7 @@ namespace BriveTo
 
 		private int lbltop;
 
-		private int logcounter;
+		private int logcounter = 1;
 		#endregion
 
 		#region "Other Vars"
@@ -3193,16 +3193,16 @@ namespace BriveTo
 			}
 
 			//handle alert
-			if (chk_alert_clear.Checked)
+			if (chk_alert_clear.Checked | chk_alert_cloud.Checked)
 			{
-				if ((status == 6 | status == 5) & laststatus <= 4 & (!timerstarted))
+				if (chk_alert_clear.Checked & (status == 6 | status == 5) & laststatus <= 4 & (!timerstarted))
 				{
 					tmr_alert.Interval = Math.Max(1, Conversions.ToInteger(txt_alert_time.Text)) * 1000;
 					tmr_alert.Enabled = true;
 					alerttype = 1;
 					timerstarted = true;
 				}
-				if ((status <= 4 & (laststatus == 5 | laststatus == 6) & (!timerstarted)))
+				if ((chk_alert_cloud.Checked & status <= 4 & (laststatus == 5 | laststatus == 6) & (!timerstarted)))
 				{
 					tmr_alert.Interval = Math.Max(1, Conversions.ToInteger(txt_alert_time.Text)) * 1000;
 					tmr_alert.Enabled = true;

@@ -84,13 +84,14 @@ namespace BriveTo
 			//btnOK
 			//
 			this.btnOK.Font = new Font("Arial", 9.75F, FontStyle.Bold);
-			this.btnOK.ForeColor = Color.Black;
+			this.btnOK.BackColor = Color.Maroon;
+			this.btnOK.FlatStyle = FlatStyle.Flat;
+			this.btnOK.ForeColor = Color.WhiteSmoke;
 			this.btnOK.Location = new Point(146, 112);
 			this.btnOK.Name = "btnOK";
 			this.btnOK.Size = new Size(92, 30);
 			this.btnOK.TabIndex = 1;
 			this.btnOK.Text = "&OK";
-			this.btnOK.UseVisualStyleBackColor = true;
 			//
 			//frmAlert
 			//
