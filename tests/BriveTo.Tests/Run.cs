@@ -16,6 +16,7 @@ namespace BriveTo.Tests
 	{
 		public const string ProfileKey = "Software\\ASCOM\\SafetyMonitor Drivers\\ASCOM.ValdaniaWeather.SafetyMonitor";
 		public static readonly List<string> Messages = new List<string>();
+		public static string ChosenFolder;
 		public static readonly string Dir = Path.Combine(Path.GetTempPath(), "briveto-tests-" + Guid.NewGuid().ToString("N"));
 		static Timer closer;
 
@@ -83,6 +84,11 @@ namespace BriveTo.Tests
 			{
 				Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
 				box.Close();
+			}
+			foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
+			{
+				((FolderBrowserDialog)dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).SelectedPath = ChosenFolder;
+				dialog.DialogResult = DialogResult.OK;
 			}
 		}
 	}

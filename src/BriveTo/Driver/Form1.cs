@@ -2471,8 +2471,8 @@ namespace BriveTo
 				P.WriteValue((string)s_csDriverID, "Desc6", (string)"Clear", "");
 				P.CreateSubKey((string)s_csDriverID, "LogData");
 				P.WriteValue((string)s_csDriverID, "LogData", (string)"False", "");
-				P.CreateSubKey((string)s_csDriverID, "LogFolder");
-				P.WriteValue((string)s_csDriverID, "LogFolder", (string)"", "");
+				P.CreateSubKey((string)s_csDriverID, "LogFile");
+				P.WriteValue((string)s_csDriverID, "LogFile", (string)"", "");
 				P.CreateSubKey((string)s_csDriverID, "IsSafe");
 				P.WriteValue((string)s_csDriverID, "IsSafe", (string)"False", "");
 				P.CreateSubKey((string)s_csDriverID, "LogSkip");
@@ -2655,13 +2655,13 @@ namespace BriveTo
 
 		private void Setsize()
 		{
+			TabControlEX1.Size = new Size(this.ClientRectangle.Width - 20, this.ClientRectangle.Height - 20);
 			int graphheight = (int)Math.Round((TabControlEX1.Height - 90) / 3.0 - 40);
 			clrgraphsum.Location = new Point(205, 140);
 			clrgraph.Location = new Point(10, 100);
 			skygraph.Location = new Point(10, 100 + graphheight + 10);
 			AmbGraph.Location = new Point(10, 100 + 2 * graphheight + 20);
 
-			TabControlEX1.Size = new Size(this.ClientRectangle.Width - 20, this.ClientRectangle.Height - 20);
 			clrgraph.Size = new Size(TabControlEX1.Width - 20, graphheight);
 			skygraph.Size = new Size(TabControlEX1.Width - 20, graphheight);
 			AmbGraph.Size = new Size(TabControlEX1.Width - 20, graphheight);
