@@ -1,7 +1,6 @@
 // Replacement for the Visual Basic runtime (Microsoft.VisualBasic.dll), which Mono here lacks:
 // only the members that Form1 calls, each handing its work to .NET.
 using System;
-using System.Globalization;
 using System.Windows.Forms;
 
 namespace Microsoft.VisualBasic.CompilerServices
