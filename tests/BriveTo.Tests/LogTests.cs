@@ -6,7 +6,7 @@ namespace BriveTo.Tests
 {
 	public class LogTests
 	{
-		static string[] LogAfter(string folder, string every, int readings, string expectedFolder)
+		static string[] LogAfter(string folder, string every, int readings, string expectedFolder, string lowered = null)
 		{
 			string log = Path.Combine(expectedFolder, "weatherdata.log");
 			File.Delete(log);
@@ -16,6 +16,11 @@ namespace BriveTo.Tests
 			form.txtLogSkip.Text = every;
 			for (int i = 0; i < readings; i++)
 			{
+				Run.Tick(form);
+			}
+			if (lowered != null)
+			{
+				form.txtLogSkip.Text = lowered;
 				Run.Tick(form);
 			}
 			Assert.Empty(Run.Messages);
@@ -34,6 +39,7 @@ namespace BriveTo.Tests
 		public void OnlyEveryNthReadingIsLogged()
 		{
 			Assert.Equal(2, LogAfter(Run.Dir, "3", 8, Run.Dir).Length);
+			Assert.Single(LogAfter(Run.Dir, "10", 5, Run.Dir, "2"));
 		}
 
 		[Fact]

@@ -3141,7 +3141,7 @@ namespace BriveTo
 					{
 						temp = 1;
 					}
-					if (temp == logcounter | temp == 0 | Operators.CompareString(txtLogSkip.Text, null, false) == 0)
+					if (logcounter >= temp | temp == 0 | Operators.CompareString(txtLogSkip.Text, null, false) == 0)
 					{
 						try
 						{
@@ -3666,6 +3666,7 @@ namespace BriveTo
 		private void tsmExit_Click(object sender, System.EventArgs e)
 		{
 			reallyclosing = true;
+			NotifyIcon1.Visible = false;
 			Close();
 		}
 	}
