@@ -8,7 +8,7 @@ namespace BriveTo.Tests
 	public class ReadingTests
 	{
 		[Fact]
-		public void ReadingsAreDecodedShownAndGraphedAndTheSkyGraphsScroll()
+		public void ReadingsAreDecodedShownAndGraphedAndTheGraphsScroll()
 		{
 			Form1 form = Run.Start("12.5 -8");
 			form.txtRange.Text = "1";
@@ -22,8 +22,8 @@ namespace BriveTo.Tests
 
 			Run.Tick(form);
 			Run.Tick(form);
-			// a range of 1 minute at one reading every 30 s keeps two sky and ambient points
-			Assert.Equal(new[] { 2, 2, 4, 4 }, new[] { form.skygraph, form.AmbGraph, form.clrgraph, form.clrgraphsum }.Select(g => g.GraphPane.CurveList[0].Points.Count));
+			// a range of 1 minute at one reading every 30 s keeps two points in each graph
+			Assert.Equal(new[] { 2, 2, 2, 2 }, new[] { form.skygraph, form.AmbGraph, form.clrgraph, form.clrgraphsum }.Select(g => g.GraphPane.CurveList[0].Points.Count));
 			Assert.Equal(30000, form.Timer1.Interval);
 		}
 

@@ -81,11 +81,13 @@ namespace BriveTo.Tests
 				new { Field = (TextBox)form.txtP1, Text = "abc", Message = Temperature, After = "abc" },
 				new { Field = form.txtP6, Text = "140.5", Message = Temperature, After = "140.5" },
 				new { Field = form.txtP3, Text = "-7.5", Message = (string)null, After = "-7.5" },
+				new { Field = form.txtP2, Text = "", Message = Temperature, After = "" },
 				new { Field = form.txt_alert_temp, Text = "x", Message = Temperature, After = "0" },
 				new { Field = form.txt_alert_temp, Text = "-141", Message = Temperature, After = "0" },
 				new { Field = form.txt_alert_temp, Text = "-2.5", Message = (string)null, After = "-2.5" },
 				new { Field = form.txtUpdate, Text = "x", Message = Positive, After = "2" },
 				new { Field = form.txtUpdate, Text = "0", Message = Positive, After = "2" },
+				new { Field = form.txtUpdate, Text = "", Message = Positive, After = "2" },
 				new { Field = form.txtRange, Text = "x", Message = Positive, After = "120" },
 				new { Field = form.txtRange, Text = "-3", Message = Positive, After = "120" },
 				new { Field = form.txtRange, Text = "1", Message = (string)null, After = "1" },
@@ -109,9 +111,13 @@ namespace BriveTo.Tests
 				Assert.Equal(c.After, c.Field.Text);
 				c.Field.Text = before;
 			}
+			// leaving the next threshold while one is still empty
+			form.txtP1.Text = "";
+			LeaveField(form.txtP2);
+			form.txtP1.Text = "1";
 			form.txtP3.Text = "9.5";
 			LeaveField(form.txtP3);
-			Assert.Equal(10f, Run.Field<float>(form, "L3"));
+			Assert.Equal(9.5f, Run.Field<float>(form, "L3"));
 		}
 
 		[Fact]

@@ -2678,6 +2678,8 @@ namespace BriveTo
 					//adding the new points causes a scroll
 					pointp.RemoveAt(0);
 					pointp_amp.RemoveAt(0);
+					pointp_clr.RemoveAt(0);
+					pointp_clr_sum.RemoveAt(0);
 				}
 			}
 			catch (Exception ex)
@@ -2745,7 +2747,7 @@ namespace BriveTo
 		}
 		private void txtP1_LostFocus(System.Object sender, System.EventArgs e)
 		{
-			if ((!Information.IsNumeric(txtP1.Text) & !(Operators.CompareString(txtP1.Text, null, false) == 0)))
+			if ((!Information.IsNumeric(txtP1.Text) | Operators.CompareString(txtP1.Text, null, false) == 0))
 			{
 				Interaction.MsgBox("Enter a value between -140 and +140 (decimals allowed)", MsgBoxStyle.OkOnly, appversion);
 				txtP1.Focus();
@@ -2766,7 +2768,7 @@ namespace BriveTo
 		}
 		private void txtP2_LostFocus(System.Object sender, System.EventArgs e)
 		{
-			if ((!Information.IsNumeric(txtP2.Text) & !(Operators.CompareString(txtP2.Text, null, false) == 0)))
+			if ((!Information.IsNumeric(txtP2.Text) | Operators.CompareString(txtP2.Text, null, false) == 0))
 			{
 				Interaction.MsgBox("Enter a value between -140 and +140 (decimals allowed)", MsgBoxStyle.OkOnly, appversion);
 				txtP2.Focus();
@@ -2787,7 +2789,7 @@ namespace BriveTo
 		}
 		private void txtP3_LostFocus(System.Object sender, System.EventArgs e)
 		{
-			if ((!Information.IsNumeric(txtP3.Text) & !(Operators.CompareString(txtP3.Text, null, false) == 0)))
+			if ((!Information.IsNumeric(txtP3.Text) | Operators.CompareString(txtP3.Text, null, false) == 0))
 			{
 				Interaction.MsgBox("Enter a value between -140 and +140 (decimals allowed)", MsgBoxStyle.OkOnly, appversion);
 				txtP3.Focus();
@@ -2808,7 +2810,7 @@ namespace BriveTo
 		}
 		private void txtP4_LostFocus(System.Object sender, System.EventArgs e)
 		{
-			if ((!Information.IsNumeric(txtP4.Text) & !(Operators.CompareString(txtP4.Text, null, false) == 0)))
+			if ((!Information.IsNumeric(txtP4.Text) | Operators.CompareString(txtP4.Text, null, false) == 0))
 			{
 				Interaction.MsgBox("Enter a value between -140 and +140 (decimals allowed)", MsgBoxStyle.OkOnly, appversion);
 				txtP4.Focus();
@@ -2829,7 +2831,7 @@ namespace BriveTo
 		}
 		private void txtP5_LostFocus(System.Object sender, System.EventArgs e)
 		{
-			if ((!Information.IsNumeric(txtP5.Text) & !(Operators.CompareString(txtP5.Text, null, false) == 0)))
+			if ((!Information.IsNumeric(txtP5.Text) | Operators.CompareString(txtP5.Text, null, false) == 0))
 			{
 				Interaction.MsgBox("Enter a value between -140 and +140 (decimals allowed)", MsgBoxStyle.OkOnly, appversion);
 				txtP5.Focus();
@@ -2850,7 +2852,7 @@ namespace BriveTo
 		}
 		private void txtP6_LostFocus(System.Object sender, System.EventArgs e)
 		{
-			if ((!Information.IsNumeric(txtP6.Text) & !(Operators.CompareString(txtP6.Text, null, false) == 0)))
+			if ((!Information.IsNumeric(txtP6.Text) | Operators.CompareString(txtP6.Text, null, false) == 0))
 			{
 				Interaction.MsgBox("Enter a value between -140 and +140 (decimals allowed)", MsgBoxStyle.OkOnly, appversion);
 				txtP6.Focus();
@@ -2871,7 +2873,7 @@ namespace BriveTo
 		}
 		private void txtUpdate_LostFocus(System.Object sender, System.EventArgs e)
 		{
-			if ((!Information.IsNumeric(txtUpdate.Text) & !(Operators.CompareString(txtUpdate.Text, null, false) == 0)))
+			if ((!Information.IsNumeric(txtUpdate.Text) | Operators.CompareString(txtUpdate.Text, null, false) == 0))
 			{
 				Interaction.MsgBox("Enter a numeric value > 1", MsgBoxStyle.OkOnly, appversion);
 				txtUpdate.Text = "2";
@@ -2893,7 +2895,7 @@ namespace BriveTo
 		}
 		private void txtRange_LostFocus(System.Object sender, System.EventArgs e)
 		{
-			if ((!Information.IsNumeric(txtRange.Text) & !(Operators.CompareString(txtRange.Text, null, false) == 0)))
+			if ((!Information.IsNumeric(txtRange.Text) | Operators.CompareString(txtRange.Text, null, false) == 0))
 			{
 				Interaction.MsgBox("Enter a numeric value > 1", MsgBoxStyle.OkOnly, appversion);
 				txtRange.Text = "120";
@@ -2968,7 +2970,7 @@ namespace BriveTo
 
 			skytext = Conversions.ToString(Strings.Format(sky, "00.00")) + Conversions.ToString(letter);
 			ambtext = Conversions.ToString(Strings.Format(amb, "00.00")) + Conversions.ToString(letter);
-			clrtext = Conversions.ToString(Strings.Format(clr, "00.00")) + Conversions.ToString(letter);
+			clrtext = Conversions.ToString(Strings.Format(clr, "00.00")) + "C";
 
 			lblSky.Text = skytext;
 
@@ -3090,7 +3092,7 @@ namespace BriveTo
 					status = 2;
 				}
 				//THICK CLOUD
-				if (clr <= L2)
+				if (clr < L2)
 				{
 					lblStatus.Text = txtDesc1.Text;
 					lblCond.Text = txtDesc1.Text;
@@ -3174,7 +3176,12 @@ namespace BriveTo
 
 				selectpic = ChoosePic((float)amb, status);
 
+				System.Drawing.Image oldpic = Pic1.Image;
 				Pic1.Image = System.Drawing.Image.FromFile(selectpic);
+				if (oldpic != null)
+				{
+					oldpic.Dispose();
+				}
 			}
 			catch (UnauthorizedAccessException ex)
 			{
@@ -3195,16 +3202,16 @@ namespace BriveTo
 			//handle alert
 			if (chk_alert_clear.Checked | chk_alert_cloud.Checked)
 			{
-				if (chk_alert_clear.Checked & (status == 6 | status == 5) & laststatus <= 4 & (!timerstarted))
+				if (chk_alert_clear.Checked & (status == 6 | status == 5) & laststatus <= 4 & (!timerstarted) & Information.IsNumeric(txt_alert_time.Text))
 				{
-					tmr_alert.Interval = Math.Max(1, Conversions.ToInteger(txt_alert_time.Text)) * 1000;
+					tmr_alert.Interval = Math.Max(1, Conversions.ToInteger(txt_alert_time.Text) * 60000);
 					tmr_alert.Enabled = true;
 					alerttype = 1;
 					timerstarted = true;
 				}
-				if ((chk_alert_cloud.Checked & status <= 4 & (laststatus == 5 | laststatus == 6) & (!timerstarted)))
+				if ((chk_alert_cloud.Checked & status <= 4 & (laststatus == 5 | laststatus == 6) & (!timerstarted) & Information.IsNumeric(txt_alert_time.Text)))
 				{
-					tmr_alert.Interval = Math.Max(1, Conversions.ToInteger(txt_alert_time.Text)) * 1000;
+					tmr_alert.Interval = Math.Max(1, Conversions.ToInteger(txt_alert_time.Text) * 60000);
 					tmr_alert.Enabled = true;
 					alerttype = 2;
 					timerstarted = true;
@@ -3233,16 +3240,22 @@ namespace BriveTo
 			}
 
 			//temp alert
-			if (b_tempalert && chk_alert_temp.Checked)
+			if (b_tempalert && chk_alert_temp.Checked && Information.IsNumeric(txt_alert_temp.Text))
 			{
-				if (cmb_alert_temp.SelectedIndex == 1 && curr_amb < Conversions.ToSingle(txt_alert_temp.Text) & last_amb >= Conversions.ToSingle(txt_alert_temp.Text))
+				//the set value is in the chosen scale, the readings in C
+				float alerttemp = Conversions.ToSingle(txt_alert_temp.Text);
+				if (rdoF.Checked)
+				{
+					alerttemp = (float)((alerttemp - 32) * 5 / (double)9);
+				}
+				if (cmb_alert_temp.SelectedIndex == 1 && curr_amb < alerttemp & last_amb >= alerttemp)
 				{
 					b_tempalert = false;
 					tmr_temp.Enabled = true;
 					alerttype = 3;
 					temp_alert();
 				}
-				if (cmb_alert_temp.SelectedIndex == 0 && curr_amb > Conversions.ToSingle(txt_alert_temp.Text) & last_amb <= Conversions.ToSingle(txt_alert_temp.Text))
+				if (cmb_alert_temp.SelectedIndex == 0 && curr_amb > alerttemp & last_amb <= alerttemp)
 				{
 					b_tempalert = false;
 					tmr_temp.Enabled = true;
@@ -3359,7 +3372,7 @@ namespace BriveTo
 			txt_alert_time.Text = Conversions.ToString(Conversions.ToInteger(P.GetValue((string)s_csDriverID, "AlertTime", "")));
 			chk_alert_temp.Checked = Conversions.ToBoolean(P.GetValue((string)s_csDriverID, "AlertTemp", ""));
 			cmb_alert_temp.SelectedIndex = Conversions.ToInteger(P.GetValue((string)s_csDriverID, "AlertTempIndex", ""));
-			txt_alert_temp.Text = Conversions.ToString(Conversions.ToInteger(P.GetValue((string)s_csDriverID, "AlertTempVal", "")));
+			txt_alert_temp.Text = Conversions.ToString(Conversions.ToSingle(P.GetValue((string)s_csDriverID, "AlertTempVal", "")));
 			chkFile.Checked = Conversions.ToBoolean(P.GetValue((string)s_csDriverID, "LogData", ""));
 			txtFile.Text = P.GetValue((string)s_csDriverID, "LogFile", "");
 			txtLogSkip.Text = P.GetValue((string)s_csDriverID, "LogSkip", "");
@@ -3372,12 +3385,12 @@ namespace BriveTo
 				rdoC.Checked = true;
 			}
 
-			L1 = Conversions.ToInteger(txtP1.Text);
-			L2 = Conversions.ToInteger(txtP2.Text);
-			L3 = Conversions.ToInteger(txtP3.Text);
-			L4 = Conversions.ToInteger(txtP4.Text);
-			L5 = Conversions.ToInteger(txtP5.Text);
-			L6 = Conversions.ToInteger(txtP6.Text);
+			L1 = Conversions.ToSingle(txtP1.Text);
+			L2 = Conversions.ToSingle(txtP2.Text);
+			L3 = Conversions.ToSingle(txtP3.Text);
+			L4 = Conversions.ToSingle(txtP4.Text);
+			L5 = Conversions.ToSingle(txtP5.Text);
+			L6 = Conversions.ToSingle(txtP6.Text);
 			txtDesc1.Text = P.GetValue((string)s_csDriverID, "Desc1", "");
 			txtDesc2.Text = P.GetValue((string)s_csDriverID, "Desc2", "");
 			txtDesc3.Text = P.GetValue((string)s_csDriverID, "Desc3", "");
@@ -3614,12 +3627,19 @@ namespace BriveTo
 
 		private void ReLoadValues()
 		{
-			L1 = Conversions.ToInteger(txtP1.Text);
-			L2 = Conversions.ToInteger(txtP2.Text);
-			L3 = Conversions.ToInteger(txtP3.Text);
-			L4 = Conversions.ToInteger(txtP4.Text);
-			L5 = Conversions.ToInteger(txtP5.Text);
-			L6 = Conversions.ToInteger(txtP6.Text);
+			//another threshold may still hold no number: its own check asks for one
+			try
+			{
+				L1 = Conversions.ToSingle(txtP1.Text);
+				L2 = Conversions.ToSingle(txtP2.Text);
+				L3 = Conversions.ToSingle(txtP3.Text);
+				L4 = Conversions.ToSingle(txtP4.Text);
+				L5 = Conversions.ToSingle(txtP5.Text);
+				L6 = Conversions.ToSingle(txtP6.Text);
+			}
+			catch (Exception ex)
+			{
+			}
 		}
 
 		private void tmr_temp_Tick(System.Object sender, System.EventArgs e)
