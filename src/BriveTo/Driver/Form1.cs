@@ -2345,8 +2345,8 @@ namespace BriveTo
 			this.PerformLayout();
 		}
 
-		private const long VendorID = 0x4D8L;
-		private const long ProductID = 0xF772;
+		private const int VendorID = 0x4D8;
+		private const int ProductID = 0xF772;
 		private HidDevice[] HidDeviceList;
 		private bool reallyclosing = false;
 		private HidDevice HidDevice;
@@ -2418,65 +2418,65 @@ namespace BriveTo
 			V = new System.Guid("{EDEBAAF9-E097-4D30-AA5F-6A4B0F17DC6D}");
 			P = new ASCOM.Helper.Profile();
 			P.DeviceTypeV = "SafetyMonitor";
-			if ((!P.IsRegistered((string)s_csDriverID)))
+			if ((!P.IsRegistered(s_csDriverID)))
 			{
 				//set as defaults
 
-				P.Register((string)s_csDriverID, (string)s_csDriverDescription);
-				P.CreateSubKey((string)s_csDriverID, "C1");
-				P.WriteValue((string)s_csDriverID, "C1", (string)"1", "");
-				P.CreateSubKey((string)s_csDriverID, "C2");
-				P.WriteValue((string)s_csDriverID, "C2", (string)"3", "");
-				P.CreateSubKey((string)s_csDriverID, "C3");
-				P.WriteValue((string)s_csDriverID, "C3", (string)"8", "");
-				P.CreateSubKey((string)s_csDriverID, "C4");
-				P.WriteValue((string)s_csDriverID, "C4", (string)"12", "");
-				P.CreateSubKey((string)s_csDriverID, "C5");
-				P.WriteValue((string)s_csDriverID, "C5", (string)"20", "");
-				P.CreateSubKey((string)s_csDriverID, "C6");
-				P.WriteValue((string)s_csDriverID, "C6", (string)"22", "");
-				P.CreateSubKey((string)s_csDriverID, "Update");
-				P.WriteValue((string)s_csDriverID, "Update", (string)"2", "");
-				P.CreateSubKey((string)s_csDriverID, "Range");
-				P.WriteValue((string)s_csDriverID, "Range", (string)"120", "");
-				P.CreateSubKey((string)s_csDriverID, "AlertCloud");
-				P.WriteValue((string)s_csDriverID, "AlertCloud", (string)"False", "");
-				P.CreateSubKey((string)s_csDriverID, "AlertClear");
-				P.WriteValue((string)s_csDriverID, "AlertClear", (string)"False", "");
-				P.CreateSubKey((string)s_csDriverID, "AlertCloudIndex");
-				P.WriteValue((string)s_csDriverID, "AlertCloudIndex", (string)"1", "");
-				P.CreateSubKey((string)s_csDriverID, "AlertClearIndex");
-				P.WriteValue((string)s_csDriverID, "AlertClearIndex", (string)"1", "");
-				P.CreateSubKey((string)s_csDriverID, "AlertTime");
-				P.WriteValue((string)s_csDriverID, "AlertTime", (string)"0", "");
-				P.CreateSubKey((string)s_csDriverID, "AlertTemp");
-				P.WriteValue((string)s_csDriverID, "AlertTemp", (string)"False", "");
-				P.CreateSubKey((string)s_csDriverID, "AlertTempIndex");
-				P.WriteValue((string)s_csDriverID, "AlertTempIndex", (string)"1", "");
-				P.CreateSubKey((string)s_csDriverID, "AlertTempVal");
-				P.WriteValue((string)s_csDriverID, "AlertTempVal", (string)"0", "");
-				P.CreateSubKey((string)s_csDriverID, "CorF");
-				P.WriteValue((string)s_csDriverID, "CorF", (string)"0", "");
-				P.CreateSubKey((string)s_csDriverID, "Desc1");
-				P.WriteValue((string)s_csDriverID, "Desc1", (string)"Thick Cloud", "");
-				P.CreateSubKey((string)s_csDriverID, "Desc2");
-				P.WriteValue((string)s_csDriverID, "Desc2", (string)"Overcast", "");
-				P.CreateSubKey((string)s_csDriverID, "Desc3");
-				P.WriteValue((string)s_csDriverID, "Desc3", (string)"Mostly Cloudy", "");
-				P.CreateSubKey((string)s_csDriverID, "Desc4");
-				P.WriteValue((string)s_csDriverID, "Desc4", (string)"Some Clouds", "");
-				P.CreateSubKey((string)s_csDriverID, "Desc5");
-				P.WriteValue((string)s_csDriverID, "Desc5", (string)"Haze", "");
-				P.CreateSubKey((string)s_csDriverID, "Desc6");
-				P.WriteValue((string)s_csDriverID, "Desc6", (string)"Clear", "");
-				P.CreateSubKey((string)s_csDriverID, "LogData");
-				P.WriteValue((string)s_csDriverID, "LogData", (string)"False", "");
-				P.CreateSubKey((string)s_csDriverID, "LogFile");
-				P.WriteValue((string)s_csDriverID, "LogFile", (string)"", "");
-				P.CreateSubKey((string)s_csDriverID, "IsSafe");
-				P.WriteValue((string)s_csDriverID, "IsSafe", (string)"False", "");
-				P.CreateSubKey((string)s_csDriverID, "LogSkip");
-				P.WriteValue((string)s_csDriverID, "LogSkip", (string)"1", "");
+				P.Register(s_csDriverID, s_csDriverDescription);
+				P.CreateSubKey(s_csDriverID, "C1");
+				P.WriteValue(s_csDriverID, "C1", "1", "");
+				P.CreateSubKey(s_csDriverID, "C2");
+				P.WriteValue(s_csDriverID, "C2", "3", "");
+				P.CreateSubKey(s_csDriverID, "C3");
+				P.WriteValue(s_csDriverID, "C3", "8", "");
+				P.CreateSubKey(s_csDriverID, "C4");
+				P.WriteValue(s_csDriverID, "C4", "12", "");
+				P.CreateSubKey(s_csDriverID, "C5");
+				P.WriteValue(s_csDriverID, "C5", "20", "");
+				P.CreateSubKey(s_csDriverID, "C6");
+				P.WriteValue(s_csDriverID, "C6", "22", "");
+				P.CreateSubKey(s_csDriverID, "Update");
+				P.WriteValue(s_csDriverID, "Update", "2", "");
+				P.CreateSubKey(s_csDriverID, "Range");
+				P.WriteValue(s_csDriverID, "Range", "120", "");
+				P.CreateSubKey(s_csDriverID, "AlertCloud");
+				P.WriteValue(s_csDriverID, "AlertCloud", "False", "");
+				P.CreateSubKey(s_csDriverID, "AlertClear");
+				P.WriteValue(s_csDriverID, "AlertClear", "False", "");
+				P.CreateSubKey(s_csDriverID, "AlertCloudIndex");
+				P.WriteValue(s_csDriverID, "AlertCloudIndex", "1", "");
+				P.CreateSubKey(s_csDriverID, "AlertClearIndex");
+				P.WriteValue(s_csDriverID, "AlertClearIndex", "1", "");
+				P.CreateSubKey(s_csDriverID, "AlertTime");
+				P.WriteValue(s_csDriverID, "AlertTime", "0", "");
+				P.CreateSubKey(s_csDriverID, "AlertTemp");
+				P.WriteValue(s_csDriverID, "AlertTemp", "False", "");
+				P.CreateSubKey(s_csDriverID, "AlertTempIndex");
+				P.WriteValue(s_csDriverID, "AlertTempIndex", "1", "");
+				P.CreateSubKey(s_csDriverID, "AlertTempVal");
+				P.WriteValue(s_csDriverID, "AlertTempVal", "0", "");
+				P.CreateSubKey(s_csDriverID, "CorF");
+				P.WriteValue(s_csDriverID, "CorF", "0", "");
+				P.CreateSubKey(s_csDriverID, "Desc1");
+				P.WriteValue(s_csDriverID, "Desc1", "Thick Cloud", "");
+				P.CreateSubKey(s_csDriverID, "Desc2");
+				P.WriteValue(s_csDriverID, "Desc2", "Overcast", "");
+				P.CreateSubKey(s_csDriverID, "Desc3");
+				P.WriteValue(s_csDriverID, "Desc3", "Mostly Cloudy", "");
+				P.CreateSubKey(s_csDriverID, "Desc4");
+				P.WriteValue(s_csDriverID, "Desc4", "Some Clouds", "");
+				P.CreateSubKey(s_csDriverID, "Desc5");
+				P.WriteValue(s_csDriverID, "Desc5", "Haze", "");
+				P.CreateSubKey(s_csDriverID, "Desc6");
+				P.WriteValue(s_csDriverID, "Desc6", "Clear", "");
+				P.CreateSubKey(s_csDriverID, "LogData");
+				P.WriteValue(s_csDriverID, "LogData", "False", "");
+				P.CreateSubKey(s_csDriverID, "LogFile");
+				P.WriteValue(s_csDriverID, "LogFile", "", "");
+				P.CreateSubKey(s_csDriverID, "IsSafe");
+				P.WriteValue(s_csDriverID, "IsSafe", "False", "");
+				P.CreateSubKey(s_csDriverID, "LogSkip");
+				P.WriteValue(s_csDriverID, "LogSkip", "1", "");
 			}
 			loadform();
 			lblStatus.AutoSize = false;
@@ -2484,7 +2484,7 @@ namespace BriveTo
 			lblStatus.Size = new Size(250, 60);
 			lblStatus2.Size = new Size(250 - 15, 60);
 
-			HidDeviceList = HidDevices.Enumerate((int)VendorID, (int)ProductID);
+			HidDeviceList = HidDevices.Enumerate(VendorID, ProductID);
 
 			if (HidDeviceList.Length == 0)
 			{
@@ -2948,8 +2948,8 @@ namespace BriveTo
 
 			if (rdoF.Checked)
 			{
-				amb = CtoF((float)amb);
-				sky = CtoF((float)sky);
+				amb = CtoF(amb);
+				sky = CtoF(sky);
 				letter = 'F';
 			}
 			else
@@ -2960,17 +2960,17 @@ namespace BriveTo
 			//make graph point
 			pointp.Add((double)myxdate, sky);
 			pointp_amp.Add((double)myxdate, amb);
-			pointp_clr.Add((double)myxdate, (double)clr);
-			pointp_clr_sum.Add((double)myxdate, (double)clr);
+			pointp_clr.Add((double)myxdate, clr);
+			pointp_clr_sum.Add((double)myxdate, clr);
 
 
 			//Delete old points from the lists if we need to scroll
 			ScrollList();
 			//Check which category is met and set the right values
 
-			skytext = Conversions.ToString(Strings.Format(sky, "00.00")) + Conversions.ToString(letter);
-			ambtext = Conversions.ToString(Strings.Format(amb, "00.00")) + Conversions.ToString(letter);
-			clrtext = Conversions.ToString(Strings.Format(clr, "00.00")) + "C";
+			skytext = Strings.Format(sky, "00.00") + Conversions.ToString(letter);
+			ambtext = Strings.Format(amb, "00.00") + Conversions.ToString(letter);
+			clrtext = Strings.Format(clr, "00.00") + "C";
 
 			lblSky.Text = skytext;
 
@@ -3174,7 +3174,7 @@ namespace BriveTo
 
 				Timer1.Interval = Conversions.ToInteger(txtUpdate.Text) * 1000;
 
-				selectpic = ChoosePic((float)amb, status);
+				selectpic = ChoosePic(amb, status);
 
 				System.Drawing.Image oldpic = Pic1.Image;
 				Pic1.Image = System.Drawing.Image.FromFile(selectpic);
@@ -3246,7 +3246,7 @@ namespace BriveTo
 				float alerttemp = Conversions.ToSingle(txt_alert_temp.Text);
 				if (rdoF.Checked)
 				{
-					alerttemp = (float)((alerttemp - 32) * 5 / (double)9);
+					alerttemp = (float)((alerttemp - 32) * 5 / 9.0);
 				}
 				if (cmb_alert_temp.SelectedIndex == 1 && curr_amb < alerttemp & last_amb >= alerttemp)
 				{
@@ -3292,7 +3292,7 @@ namespace BriveTo
 				z = d.Data[4];
 
 
-				temp = (float)((x * 256 + y) / (double)100);
+				temp = (float)((x * 256 + y) / 100.0);
 				if ((z == 0))
 				{
 					temp = temp * -1;
@@ -3359,24 +3359,24 @@ namespace BriveTo
 			V = new System.Guid("{EDEBAAF9-E097-4D30-AA5F-6A4B0F17DC6D}");
 			P = new ASCOM.Helper.Profile();
 			P.DeviceTypeV = "SafetyMonitor";
-			txtP1.Text = P.GetValue((string)s_csDriverID, "C1", "");
-			txtP2.Text = P.GetValue((string)s_csDriverID, "C2", "");
-			txtP3.Text = P.GetValue((string)s_csDriverID, "C3", "");
-			txtP4.Text = P.GetValue((string)s_csDriverID, "C4", "");
-			txtP5.Text = P.GetValue((string)s_csDriverID, "C5", "");
-			txtP6.Text = P.GetValue((string)s_csDriverID, "C6", "");
-			txtUpdate.Text = P.GetValue((string)s_csDriverID, "Update", "");
-			txtRange.Text = P.GetValue((string)s_csDriverID, "Range", "");
-			chk_alert_cloud.Checked = Conversions.ToBoolean(P.GetValue((string)s_csDriverID, "AlertCloud", ""));
-			chk_alert_clear.Checked = Conversions.ToBoolean(P.GetValue((string)s_csDriverID, "AlertClear", ""));
-			txt_alert_time.Text = Conversions.ToString(Conversions.ToInteger(P.GetValue((string)s_csDriverID, "AlertTime", "")));
-			chk_alert_temp.Checked = Conversions.ToBoolean(P.GetValue((string)s_csDriverID, "AlertTemp", ""));
-			cmb_alert_temp.SelectedIndex = Conversions.ToInteger(P.GetValue((string)s_csDriverID, "AlertTempIndex", ""));
-			txt_alert_temp.Text = Conversions.ToString(Conversions.ToSingle(P.GetValue((string)s_csDriverID, "AlertTempVal", "")));
-			chkFile.Checked = Conversions.ToBoolean(P.GetValue((string)s_csDriverID, "LogData", ""));
-			txtFile.Text = P.GetValue((string)s_csDriverID, "LogFile", "");
-			txtLogSkip.Text = P.GetValue((string)s_csDriverID, "LogSkip", "");
-			if (Operators.CompareString(P.GetValue((string)s_csDriverID, "CorF", ""), "1", false) == 0)
+			txtP1.Text = P.GetValue(s_csDriverID, "C1", "");
+			txtP2.Text = P.GetValue(s_csDriverID, "C2", "");
+			txtP3.Text = P.GetValue(s_csDriverID, "C3", "");
+			txtP4.Text = P.GetValue(s_csDriverID, "C4", "");
+			txtP5.Text = P.GetValue(s_csDriverID, "C5", "");
+			txtP6.Text = P.GetValue(s_csDriverID, "C6", "");
+			txtUpdate.Text = P.GetValue(s_csDriverID, "Update", "");
+			txtRange.Text = P.GetValue(s_csDriverID, "Range", "");
+			chk_alert_cloud.Checked = Conversions.ToBoolean(P.GetValue(s_csDriverID, "AlertCloud", ""));
+			chk_alert_clear.Checked = Conversions.ToBoolean(P.GetValue(s_csDriverID, "AlertClear", ""));
+			txt_alert_time.Text = Conversions.ToString(Conversions.ToInteger(P.GetValue(s_csDriverID, "AlertTime", "")));
+			chk_alert_temp.Checked = Conversions.ToBoolean(P.GetValue(s_csDriverID, "AlertTemp", ""));
+			cmb_alert_temp.SelectedIndex = Conversions.ToInteger(P.GetValue(s_csDriverID, "AlertTempIndex", ""));
+			txt_alert_temp.Text = Conversions.ToString(Conversions.ToSingle(P.GetValue(s_csDriverID, "AlertTempVal", "")));
+			chkFile.Checked = Conversions.ToBoolean(P.GetValue(s_csDriverID, "LogData", ""));
+			txtFile.Text = P.GetValue(s_csDriverID, "LogFile", "");
+			txtLogSkip.Text = P.GetValue(s_csDriverID, "LogSkip", "");
+			if (Operators.CompareString(P.GetValue(s_csDriverID, "CorF", ""), "1", false) == 0)
 			{
 				rdoF.Checked = true;
 			}
@@ -3391,12 +3391,12 @@ namespace BriveTo
 			L4 = Conversions.ToSingle(txtP4.Text);
 			L5 = Conversions.ToSingle(txtP5.Text);
 			L6 = Conversions.ToSingle(txtP6.Text);
-			txtDesc1.Text = P.GetValue((string)s_csDriverID, "Desc1", "");
-			txtDesc2.Text = P.GetValue((string)s_csDriverID, "Desc2", "");
-			txtDesc3.Text = P.GetValue((string)s_csDriverID, "Desc3", "");
-			txtDesc4.Text = P.GetValue((string)s_csDriverID, "Desc4", "");
-			txtDesc5.Text = P.GetValue((string)s_csDriverID, "Desc5", "");
-			txtDesc6.Text = P.GetValue((string)s_csDriverID, "Desc6", "");
+			txtDesc1.Text = P.GetValue(s_csDriverID, "Desc1", "");
+			txtDesc2.Text = P.GetValue(s_csDriverID, "Desc2", "");
+			txtDesc3.Text = P.GetValue(s_csDriverID, "Desc3", "");
+			txtDesc4.Text = P.GetValue(s_csDriverID, "Desc4", "");
+			txtDesc5.Text = P.GetValue(s_csDriverID, "Desc5", "");
+			txtDesc6.Text = P.GetValue(s_csDriverID, "Desc6", "");
 
 			Timer1.Enabled = true;
 		}
@@ -3408,38 +3408,38 @@ namespace BriveTo
 			V = new System.Guid("{EDEBAAF9-E097-4D30-AA5F-6A4B0F17DC6D}");
 			P = new ASCOM.Helper.Profile();
 			P.DeviceTypeV = "SafetyMonitor";
-			P.WriteValue((string)s_csDriverID, "C1", txtP1.Text, "");
-			P.WriteValue((string)s_csDriverID, "C2", txtP2.Text, "");
-			P.WriteValue((string)s_csDriverID, "C3", txtP3.Text, "");
-			P.WriteValue((string)s_csDriverID, "C4", txtP4.Text, "");
-			P.WriteValue((string)s_csDriverID, "C5", txtP5.Text, "");
-			P.WriteValue((string)s_csDriverID, "C6", txtP6.Text, "");
-			P.WriteValue((string)s_csDriverID, "Update", txtUpdate.Text, "");
-			P.WriteValue((string)s_csDriverID, "Range", txtRange.Text, "");
-			P.WriteValue((string)s_csDriverID, "AlertCloud", chk_alert_cloud.Checked.ToString(), "");
-			P.WriteValue((string)s_csDriverID, "AlertClear", chk_alert_clear.Checked.ToString(), "");
-			P.WriteValue((string)s_csDriverID, "AlertTime", txt_alert_time.Text, "");
-			P.WriteValue((string)s_csDriverID, "AlertTemp", chk_alert_temp.Checked.ToString(), "");
-			P.WriteValue((string)s_csDriverID, "AlertTempIndex", cmb_alert_temp.SelectedIndex.ToString(), "");
-			P.WriteValue((string)s_csDriverID, "AlertTempVal", txt_alert_temp.Text, "");
-			P.WriteValue((string)s_csDriverID, "LogData", chkFile.Checked.ToString(), "");
-			P.WriteValue((string)s_csDriverID, "LogFile", txtFile.Text, "");
-			P.WriteValue((string)s_csDriverID, "LogSkip", txtLogSkip.Text, "");
+			P.WriteValue(s_csDriverID, "C1", txtP1.Text, "");
+			P.WriteValue(s_csDriverID, "C2", txtP2.Text, "");
+			P.WriteValue(s_csDriverID, "C3", txtP3.Text, "");
+			P.WriteValue(s_csDriverID, "C4", txtP4.Text, "");
+			P.WriteValue(s_csDriverID, "C5", txtP5.Text, "");
+			P.WriteValue(s_csDriverID, "C6", txtP6.Text, "");
+			P.WriteValue(s_csDriverID, "Update", txtUpdate.Text, "");
+			P.WriteValue(s_csDriverID, "Range", txtRange.Text, "");
+			P.WriteValue(s_csDriverID, "AlertCloud", chk_alert_cloud.Checked.ToString(), "");
+			P.WriteValue(s_csDriverID, "AlertClear", chk_alert_clear.Checked.ToString(), "");
+			P.WriteValue(s_csDriverID, "AlertTime", txt_alert_time.Text, "");
+			P.WriteValue(s_csDriverID, "AlertTemp", chk_alert_temp.Checked.ToString(), "");
+			P.WriteValue(s_csDriverID, "AlertTempIndex", cmb_alert_temp.SelectedIndex.ToString(), "");
+			P.WriteValue(s_csDriverID, "AlertTempVal", txt_alert_temp.Text, "");
+			P.WriteValue(s_csDriverID, "LogData", chkFile.Checked.ToString(), "");
+			P.WriteValue(s_csDriverID, "LogFile", txtFile.Text, "");
+			P.WriteValue(s_csDriverID, "LogSkip", txtLogSkip.Text, "");
 			if (rdoF.Checked)
 			{
-				P.WriteValue((string)s_csDriverID, "CorF", "1", "");
+				P.WriteValue(s_csDriverID, "CorF", "1", "");
 			}
 			else
 			{
-				P.WriteValue((string)s_csDriverID, "CorF", "0", "");
+				P.WriteValue(s_csDriverID, "CorF", "0", "");
 			}
 
-			P.WriteValue((string)s_csDriverID, "Desc1", txtDesc1.Text, "");
-			P.WriteValue((string)s_csDriverID, "Desc2", txtDesc2.Text, "");
-			P.WriteValue((string)s_csDriverID, "Desc3", txtDesc3.Text, "");
-			P.WriteValue((string)s_csDriverID, "Desc4", txtDesc4.Text, "");
-			P.WriteValue((string)s_csDriverID, "Desc5", txtDesc5.Text, "");
-			P.WriteValue((string)s_csDriverID, "Desc6", txtDesc6.Text, "");
+			P.WriteValue(s_csDriverID, "Desc1", txtDesc1.Text, "");
+			P.WriteValue(s_csDriverID, "Desc2", txtDesc2.Text, "");
+			P.WriteValue(s_csDriverID, "Desc3", txtDesc3.Text, "");
+			P.WriteValue(s_csDriverID, "Desc4", txtDesc4.Text, "");
+			P.WriteValue(s_csDriverID, "Desc5", txtDesc5.Text, "");
+			P.WriteValue(s_csDriverID, "Desc6", txtDesc6.Text, "");
 			MessageBox.Show("Settings Saved Successfully.", appversion, MessageBoxButtons.OK);
 		}
 
@@ -3451,7 +3451,7 @@ namespace BriveTo
 
 		private float CtoF(float C)
 		{
-			return (float)(C * 9 / (double)5 + 32);
+			return (float)(C * 9 / 5.0 + 32);
 		}
 
 		private void SetGraphMax()
