@@ -2379,8 +2379,7 @@ namespace BriveTo
 			this.BufferOut[4] = b4;
 			this.BufferOut[5] = b5;
 
-			bool fillbuffer = true;
-			return fillbuffer;
+			return true;
 		}
 
 		private void emptybuffer()
@@ -2408,14 +2407,12 @@ namespace BriveTo
 		{
 			TabControlEX1.TabPages[0].Select();
 
-			System.Guid V;
 			ASCOM.Helper.Profile P;
 			Rectangle rect;
 			Rectangle rect1;
 			Rectangle rect2;
 			Rectangle rect3;
 
-			V = new System.Guid("{EDEBAAF9-E097-4D30-AA5F-6A4B0F17DC6D}");
 			P = new ASCOM.Helper.Profile();
 			P.DeviceTypeV = "SafetyMonitor";
 			if ((!P.IsRegistered(s_csDriverID)))
@@ -2530,8 +2527,6 @@ namespace BriveTo
 			myPane.Fill = new ZedGraph.Fill(Color.Black);
 			myPane.Legend.IsVisible = false;
 
-			myPane = null;
-
 			myPane = this.skygraph.GraphPane;
 			myPane.Border = new ZedGraph.Border(Color.White, 3.0F);
 			myPane.YAxis.Title.FontSpec.Size = 32.0F;
@@ -2559,8 +2554,6 @@ namespace BriveTo
 			myPane.Border = new ZedGraph.Border(Color.White, 3.0F);
 			myPane.Fill = new ZedGraph.Fill(Color.Black);
 			myPane.Legend.IsVisible = false;
-
-			myPane = null;
 
 			myPane = this.AmbGraph.GraphPane;
 			myPane.Border = new ZedGraph.Border(Color.White, 3.0F);
@@ -2590,8 +2583,6 @@ namespace BriveTo
 			myPane.Fill = new ZedGraph.Fill(Color.Black);
 			myPane.Legend.IsVisible = false;
 
-			myPane = null;
-
 			myPane = this.clrgraph.GraphPane;
 			myPane.Border = new ZedGraph.Border(Color.White, 3.0F);
 			myPane.YAxis.Title.FontSpec.Size = 32.0F;
@@ -2619,8 +2610,6 @@ namespace BriveTo
 			myPane.Border = new ZedGraph.Border(Color.White, 3.0F);
 			myPane.Fill = new ZedGraph.Fill(Color.Black);
 			myPane.Legend.IsVisible = false;
-
-			myPane = null;
 
 			SetGraphMax();
 
@@ -2682,7 +2671,7 @@ namespace BriveTo
 					pointp_clr_sum.RemoveAt(0);
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 			}
 		}
@@ -2694,19 +2683,15 @@ namespace BriveTo
 			myPane = this.skygraph.GraphPane;
 			myPane.YAxis.Scale.Max = 40;
 			myPane.YAxis.Scale.Min = -30;
-			myPane = null;
 			myPane = this.AmbGraph.GraphPane;
 			myPane.YAxis.Scale.Max = 40;
 			myPane.YAxis.Scale.Min = -30;
-			myPane = null;
 			myPane = this.clrgraph.GraphPane;
 			myPane.YAxis.Scale.Max = 40;
 			myPane.YAxis.Scale.Min = -30;
-			myPane = null;
 			myPane = this.clrgraphsum.GraphPane;
 			myPane.YAxis.Scale.Max = 40;
 			myPane.YAxis.Scale.Min = -30;
-			myPane = null;
 		}
 
 		private bool RegExp(string pattern, string checktext)
@@ -2918,8 +2903,8 @@ namespace BriveTo
 
 		private void Timer1_Tick(object sender, System.EventArgs e)
 		{
-			float amb = default(float);
-			float sky = default(float);
+			float amb = 0;
+			float sky = 0;
 			string ambtext;
 			string skytext;
 			string clrtext = "";
@@ -3152,10 +3137,9 @@ namespace BriveTo
 							logdata = Strings.Format(DateAndTime.Now, "dd/MM/yyyy HH:mm:ss") + ", " + Strings.Format(sky, "00.00") + ", " + Strings.Format(amb, "00.00") + ", " + Strings.Format(clr, "00.00") + "\r\n";
 							s.Write(logdata);
 							s.Close();
-							s = null;
 							logcounter = 1;
 						}
-						catch (Exception ex)
+						catch (Exception)
 						{
 							Interaction.MsgBox("Cannot write log file.", MsgBoxStyle.OkOnly, appversion);
 						}
@@ -3183,7 +3167,7 @@ namespace BriveTo
 					oldpic.Dispose();
 				}
 			}
-			catch (UnauthorizedAccessException ex)
+			catch (UnauthorizedAccessException)
 			{
 				if ((!foldererror))
 				{
@@ -3300,7 +3284,7 @@ namespace BriveTo
 				Application.DoEvents();
 				return temp;
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 				b_USB_failed = true;
 				Timer1.Enabled = false;
@@ -3336,7 +3320,7 @@ namespace BriveTo
 
 				return (float)temp;
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 				b_USB_failed = true;
 				Timer1.Enabled = false;
@@ -3354,9 +3338,7 @@ namespace BriveTo
 		#region "ASCOM Driver"
 		private void loadform()
 		{
-			System.Guid V;
 			ASCOM.Helper.Profile P;
-			V = new System.Guid("{EDEBAAF9-E097-4D30-AA5F-6A4B0F17DC6D}");
 			P = new ASCOM.Helper.Profile();
 			P.DeviceTypeV = "SafetyMonitor";
 			txtP1.Text = P.GetValue(s_csDriverID, "C1", "");
@@ -3403,9 +3385,7 @@ namespace BriveTo
 
 		private void saveform()
 		{
-			System.Guid V;
 			ASCOM.Helper.Profile P;
-			V = new System.Guid("{EDEBAAF9-E097-4D30-AA5F-6A4B0F17DC6D}");
 			P = new ASCOM.Helper.Profile();
 			P.DeviceTypeV = "SafetyMonitor";
 			P.WriteValue(s_csDriverID, "C1", txtP1.Text, "");
@@ -3462,19 +3442,15 @@ namespace BriveTo
 				myPane = this.skygraph.GraphPane;
 				myPane.YAxis.Scale.Max = 40;
 				myPane.YAxis.Scale.Min = -30;
-				myPane = null;
 				myPane = this.AmbGraph.GraphPane;
 				myPane.YAxis.Scale.Max = 40;
 				myPane.YAxis.Scale.Min = -30;
-				myPane = null;
 				myPane = this.clrgraph.GraphPane;
 				myPane.YAxis.Scale.Max = 50;
 				myPane.YAxis.Scale.Min = -30;
-				myPane = null;
 				myPane = this.clrgraphsum.GraphPane;
 				myPane.YAxis.Scale.Max = 50;
 				myPane.YAxis.Scale.Min = -10;
-				myPane = null;
 			}
 			else
 			{
@@ -3482,19 +3458,15 @@ namespace BriveTo
 				myPane = this.skygraph.GraphPane;
 				myPane.YAxis.Scale.Max = 110;
 				myPane.YAxis.Scale.Min = -30;
-				myPane = null;
 				myPane = this.AmbGraph.GraphPane;
 				myPane.YAxis.Scale.Max = 110;
 				myPane.YAxis.Scale.Min = -30;
-				myPane = null;
 				myPane = this.clrgraph.GraphPane;
 				myPane.YAxis.Scale.Max = 130;
 				myPane.YAxis.Scale.Min = -30;
-				myPane = null;
 				myPane = this.clrgraphsum.GraphPane;
 				myPane.YAxis.Scale.Max = 130;
 				myPane.YAxis.Scale.Min = -30;
-				myPane = null;
 			}
 		}
 		private void rdoC_CheckedChanged(System.Object sender, System.EventArgs e)
@@ -3555,7 +3527,6 @@ namespace BriveTo
 			{
 				txtFile.Text = oFolder.SelectedPath;
 			}
-			oFolder = null;
 		}
 
 		private void txtFile_LostFocus(System.Object sender, System.EventArgs e)
@@ -3637,7 +3608,7 @@ namespace BriveTo
 				L5 = Conversions.ToSingle(txtP5.Text);
 				L6 = Conversions.ToSingle(txtP6.Text);
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 			}
 		}
