@@ -2353,13 +2353,13 @@ namespace BriveTo
 		private byte[] BufferOut = new byte[11];
 		private bool foldererror = false;
 		private byte[] BufferIn = new byte[11];
-		#region "Test Code"
-		ZedGraph.PointPairList pointp = new ZedGraph.PointPairList();
-		ZedGraph.PointPairList pointp_amp = new ZedGraph.PointPairList();
+		#region "Graph Data"
+		ZedGraph.PointPairList pointp_sky = new ZedGraph.PointPairList();
+		ZedGraph.PointPairList pointp_amb = new ZedGraph.PointPairList();
 		ZedGraph.PointPairList pointp_clr = new ZedGraph.PointPairList();
 		ZedGraph.PointPairList pointp_clr_sum = new ZedGraph.PointPairList();
 
-		ZedGraph.LineItem mycurve;
+		ZedGraph.LineItem skycurve;
 		ZedGraph.LineItem ambcurve;
 		ZedGraph.LineItem clrcurve;
 		ZedGraph.LineItem clrcurvesum;
@@ -2623,11 +2623,11 @@ namespace BriveTo
 			clrgraphsum.GraphPane.XAxis.Type = ZedGraph.AxisType.Date;
 			clrgraphsum.GraphPane.XAxis.Scale.Format = "HH:mm";
 
-			mycurve = skygraph.GraphPane.AddCurve("Sky", pointp, Color.Blue, ZedGraph.SymbolType.None);
-			ambcurve = AmbGraph.GraphPane.AddCurve("Ambient", pointp_amp, Color.Red, ZedGraph.SymbolType.None);
+			skycurve = skygraph.GraphPane.AddCurve("Sky", pointp_sky, Color.Blue, ZedGraph.SymbolType.None);
+			ambcurve = AmbGraph.GraphPane.AddCurve("Ambient", pointp_amb, Color.Red, ZedGraph.SymbolType.None);
 			clrcurve = clrgraph.GraphPane.AddCurve("Clarity", pointp_clr, Color.Green, ZedGraph.SymbolType.None);
 			clrcurvesum = clrgraphsum.GraphPane.AddCurve("Clarity", pointp_clr_sum, Color.Green, ZedGraph.SymbolType.None);
-			mycurve.Line.Width = 2.0F;
+			skycurve.Line.Width = 2.0F;
 			ambcurve.Line.Width = 2.0F;
 			clrcurve.Line.Width = 2.0F;
 			clrcurvesum.Line.Width = 2.0F;
@@ -2659,14 +2659,14 @@ namespace BriveTo
 
 		private void ScrollList()
 		{
-			int currentCount = pointp.Count;
+			int currentCount = pointp_sky.Count;
 			try
 			{
 				if (currentCount > ((double)(Conversions.ToInteger(txtRange.Text) * 60)) / Conversions.ToInteger(txtUpdate.Text))
 				{
 					//adding the new points causes a scroll
-					pointp.RemoveAt(0);
-					pointp_amp.RemoveAt(0);
+					pointp_sky.RemoveAt(0);
+					pointp_amb.RemoveAt(0);
 					pointp_clr.RemoveAt(0);
 					pointp_clr_sum.RemoveAt(0);
 				}
@@ -2908,8 +2908,9 @@ namespace BriveTo
 			string ambtext;
 			string skytext;
 			string clrtext = "";
+			string logfile;
 			string selectpic;
-			int temp;
+			int logskip;
 			char letter;
 			string logdata = "";
 			Timer1.Stop();
@@ -2943,8 +2944,8 @@ namespace BriveTo
 			}
 
 			//make graph point
-			pointp.Add((double)myxdate, sky);
-			pointp_amp.Add((double)myxdate, amb);
+			pointp_sky.Add((double)myxdate, sky);
+			pointp_amb.Add((double)myxdate, amb);
 			pointp_clr.Add((double)myxdate, clr);
 			pointp_clr_sum.Add((double)myxdate, clr);
 
@@ -2992,14 +2993,14 @@ namespace BriveTo
 
 			//check which alert level is satisfied
 
-			string degrade;
+			string degrees;
 			if (rdoF.Checked)
 			{
-				degrade = "°F";
+				degrees = "°F";
 			}
 			else
 			{
-				degrade = "°C";
+				degrees = "°C";
 			}
 
 			try
@@ -3012,7 +3013,7 @@ namespace BriveTo
 					lblCond.Text = txtDesc6.Text;
 					lblStatus.ForeColor = Color.Black;
 					lblStatus.BackColor = Color.Green;
-					lblStatus2.Text = txtDesc6.Text + "\r\n" + Strings.Format(amb, "#0.00") + degrade;
+					lblStatus2.Text = txtDesc6.Text + "\r\n" + Strings.Format(amb, "#0.00") + degrees;
 					lblStatus2.ForeColor = Color.Black;
 					lblStatus2.BackColor = Color.Green;
 					lblCond.ForeColor = Color.Black;
@@ -3026,7 +3027,7 @@ namespace BriveTo
 					lblCond.Text = txtDesc5.Text;
 					lblStatus.ForeColor = Color.Black;
 					lblStatus.BackColor = Color.Orange;
-					lblStatus2.Text = txtDesc5.Text + "\r\n" + Strings.Format(amb, "#0.00") + degrade;
+					lblStatus2.Text = txtDesc5.Text + "\r\n" + Strings.Format(amb, "#0.00") + degrees;
 					lblStatus2.ForeColor = Color.Black;
 					lblStatus2.BackColor = Color.Orange;
 					lblCond.ForeColor = Color.Black;
@@ -3040,7 +3041,7 @@ namespace BriveTo
 					lblCond.Text = txtDesc4.Text;
 					lblStatus.ForeColor = Color.Black;
 					lblStatus.BackColor = Color.Orange;
-					lblStatus2.Text = txtDesc4.Text + "\r\n" + Strings.Format(amb, "#0.00") + degrade;
+					lblStatus2.Text = txtDesc4.Text + "\r\n" + Strings.Format(amb, "#0.00") + degrees;
 					lblStatus2.ForeColor = Color.Black;
 					lblStatus2.BackColor = Color.Orange;
 					lblCond.ForeColor = Color.Black;
@@ -3054,7 +3055,7 @@ namespace BriveTo
 					lblCond.Text = txtDesc3.Text;
 					lblStatus.ForeColor = Color.Black;
 					lblStatus.BackColor = Color.Red;
-					lblStatus2.Text = txtDesc3.Text + "\r\n" + Strings.Format(amb, "#0.00") + degrade;
+					lblStatus2.Text = txtDesc3.Text + "\r\n" + Strings.Format(amb, "#0.00") + degrees;
 					lblStatus2.ForeColor = Color.Black;
 					lblStatus2.BackColor = Color.Red;
 					lblCond.ForeColor = Color.Black;
@@ -3069,7 +3070,7 @@ namespace BriveTo
 					lblCond.Text = txtDesc2.Text;
 					lblStatus.ForeColor = Color.Black;
 					lblStatus.BackColor = Color.Red;
-					lblStatus2.Text = txtDesc2.Text + "\r\n" + Strings.Format(amb, "#0.00") + degrade;
+					lblStatus2.Text = txtDesc2.Text + "\r\n" + Strings.Format(amb, "#0.00") + degrees;
 					lblStatus2.ForeColor = Color.Black;
 					lblStatus2.BackColor = Color.Red;
 					lblCond.ForeColor = Color.Black;
@@ -3083,7 +3084,7 @@ namespace BriveTo
 					lblCond.Text = txtDesc1.Text;
 					lblStatus.ForeColor = Color.Black;
 					lblStatus.BackColor = Color.Red;
-					lblStatus2.Text = txtDesc1.Text + "\r\n" + Strings.Format(amb, "#0.00") + degrade;
+					lblStatus2.Text = txtDesc1.Text + "\r\n" + Strings.Format(amb, "#0.00") + degrees;
 					lblStatus2.ForeColor = Color.Black;
 					lblStatus2.BackColor = Color.Red;
 					lblCond.ForeColor = Color.Black;
@@ -3100,40 +3101,40 @@ namespace BriveTo
 
 					if (Operators.CompareString(txtFile.Text, null, false) == 0)
 					{
-						clrtext = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "weatherdata.log");
+						logfile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "weatherdata.log");
 					}
 					else
 					{
 						if ((!Directory.Exists(txtFile.Text)))
 						{
-							clrtext = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "weatherdata.log");
+							logfile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "weatherdata.log");
 						}
 						else
 						{
 							if ((Operators.CompareString(Strings.Right(txtFile.Text, 1), "\\", false) != 0))
 							{
-								clrtext = Path.Combine(txtFile.Text, "weatherdata.log");
+								logfile = Path.Combine(txtFile.Text, "weatherdata.log");
 							}
 							else
 							{
-								clrtext = txtFile.Text + "weatherdata.log";
+								logfile = txtFile.Text + "weatherdata.log";
 							}
 						}
 					}
 					if ((Information.IsNumeric(txtLogSkip.Text)))
 					{
-						temp = Conversions.ToInteger(txtLogSkip.Text);
+						logskip = Conversions.ToInteger(txtLogSkip.Text);
 					}
 					else
 					{
-						temp = 1;
+						logskip = 1;
 					}
-					if (logcounter >= temp | temp == 0 | Operators.CompareString(txtLogSkip.Text, null, false) == 0)
+					if (logcounter >= logskip | logskip == 0 | Operators.CompareString(txtLogSkip.Text, null, false) == 0)
 					{
 						try
 						{
 							StreamWriter s;
-							s = new StreamWriter(clrtext, true);
+							s = new StreamWriter(logfile, true);
 							logdata = Strings.Format(DateAndTime.Now, "dd/MM/yyyy HH:mm:ss") + ", " + Strings.Format(sky, "00.00") + ", " + Strings.Format(amb, "00.00") + ", " + Strings.Format(clr, "00.00") + "\r\n";
 							s.Write(logdata);
 							s.Close();
